@@ -5,6 +5,358 @@ namespace ASP {
     
     public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.Web.IHttpHandler {
         
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control109() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "Min";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control110() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "00";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control111() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "01";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control112() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "02";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control113() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "03";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control114() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "04";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control115() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "05";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control116() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "06";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control117() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "07";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control118() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "08";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control119() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "09";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control120() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "10";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control121() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "11";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control122() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "12";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control123() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "13";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control124() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "14";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control125() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "15";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control126() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "16";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control127() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "17";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control128() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "18";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control129() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "19";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control130() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "20";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control131() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "21";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control132() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "22";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control133() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "23";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control134() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "24";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control135() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "25";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control136() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "26";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control137() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "27";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control138() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "28";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control139() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "29";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control140() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "30";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control141() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "31";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control142() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "32";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control143() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "33";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control144() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "34";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control145() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "35";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control146() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "36";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control147() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "37";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control148() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "38";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control149() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "39";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control150() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "40";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control151() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "41";
+            return @__ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control152() {
+            System.Web.UI.WebControls.ListItem @__ctrl;
+            @__ctrl = new System.Web.UI.WebControls.ListItem();
+            @__ctrl.Text = "42";
+            return @__ctrl;
+        }
+        
         /// <summary>
         /// Only Text is set, so ListItem.Value falls back to the same string "43". Any code reading
         /// SelectedValue gets the text exactly as written here.

@@ -1240,5 +1240,316 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         return ctrl58;
         
     }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control25(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+        __ctrl.Add(__BuildControl__control26());
+        __ctrl.Add(__BuildControl__control27());
+        __ctrl.Add(__BuildControl__control28());
+        __ctrl.Add(__BuildControl__control29());
+        __ctrl.Add(__BuildControl__control30());
+        __ctrl.Add(__BuildControl__control31());
+        __ctrl.Add(__BuildControl__control32());
+        __ctrl.Add(__BuildControl__control33());
+        __ctrl.Add(__BuildControl__control34());
+        __ctrl.Add(__BuildControl__control35());
+        __ctrl.Add(__BuildControl__control36());
+        __ctrl.Add(__BuildControl__control37());
+        __ctrl.Add(__BuildControl__control38());
+        __ctrl.Add(__BuildControl__control39());
+        __ctrl.Add(__BuildControl__control40());
+        __ctrl.Add(__BuildControl__control41());
+        __ctrl.Add(__BuildControl__control42());
+        __ctrl.Add(__BuildControl__control43());
+        __ctrl.Add(__BuildControl__control44());
+        __ctrl.Add(__BuildControl__control45());
+        __ctrl.Add(__BuildControl__control46());
+        __ctrl.Add(__BuildControl__control47());
+        __ctrl.Add(__BuildControl__control48());
+        __ctrl.Add(__BuildControl__control49());
+        __ctrl.Add(__BuildControl__control50());
+        __ctrl.Add(__BuildControl__control51());
+        __ctrl.Add(__BuildControl__control52());
+        __ctrl.Add(__BuildControl__control53());
+        __ctrl.Add(__BuildControl__control54());
+        __ctrl.Add(__BuildControl__control55());
+        __ctrl.Add(__BuildControl__control56());
+        __ctrl.Add(__BuildControl__control57());
+        __ctrl.Add(__BuildControl__control58());
+        __ctrl.Add(__BuildControl__control59());
+        __ctrl.Add(__BuildControl__control60());
+        __ctrl.Add(__BuildControl__control61());
+        __ctrl.Add(__BuildControl__control62());
+        __ctrl.Add(__BuildControl__control63());
+        __ctrl.Add(__BuildControl__control64());
+        __ctrl.Add(__BuildControl__control65());
+        __ctrl.Add(__BuildControl__control66());
+        __ctrl.Add(__BuildControl__control67());
+        __ctrl.Add(__BuildControl__control68());
+        __ctrl.Add(__BuildControl__control69());
+        __ctrl.Add(__BuildControl__control70());
+        __ctrl.Add(__BuildControl__control71());
+        __ctrl.Add(__BuildControl__control72());
+        __ctrl.Add(__BuildControl__control73());
+        __ctrl.Add(__BuildControl__control74());
+        __ctrl.Add(__BuildControl__control75());
+        __ctrl.Add(__BuildControl__control76());
+        __ctrl.Add(__BuildControl__control77());
+        __ctrl.Add(__BuildControl__control78());
+        __ctrl.Add(__BuildControl__control79());
+        __ctrl.Add(__BuildControl__control80());
+        __ctrl.Add(__BuildControl__control81());
+        __ctrl.Add(__BuildControl__control82());
+        __ctrl.Add(__BuildControl__control83());
+        __ctrl.Add(__BuildControl__control84());
+        __ctrl.Add(__BuildControl__control85());
+        __ctrl.Add(__BuildControl__control86());
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.DropDownList __BuildControlcbo_mintin() {
+        System.Web.UI.WebControls.DropDownList @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.DropDownList();
+        cbo_mintin = @__ctrl;
+        @__ctrl.ApplyStyleSheetSkin(this);
+        @__ctrl.ID = "cbo_mintin";
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.Font.Bold = false;
+        @__ctrl.Font.Names = new string[] {
+                "Book Antiqua"};
+        @__ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.Enabled = false;
+        this.__BuildControl__control25(@__ctrl.Items);
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control24() {
+        global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+        @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+        System.Web.UI.IParserAccessor @__parser;
+        @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        global::System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlcbo_mintin();
+        @__parser.AddParsedSubObject(__ctrl1);
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control89() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = "AM";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control90() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = "PM";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control88(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+        __ctrl.Add(__BuildControl__control89());
+        __ctrl.Add(__BuildControl__control90());
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.DropDownList __BuildControlcbo_ampmtin() {
+        System.Web.UI.WebControls.DropDownList @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.DropDownList();
+        cbo_ampmtin = @__ctrl;
+        @__ctrl.ApplyStyleSheetSkin(this);
+        @__ctrl.ID = "cbo_ampmtin";
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.Font.Bold = false;
+        @__ctrl.Font.Names = new string[] {
+                "Book Antiqua"};
+        @__ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.Enabled = false;
+        this.__BuildControl__control88(@__ctrl.Items);
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control87() {
+        global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+        @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+        System.Web.UI.IParserAccessor @__parser;
+        @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        global::System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlcbo_ampmtin();
+        @__parser.AddParsedSubObject(__ctrl1);
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.Label __BuildControllbltinto() {
+        System.Web.UI.WebControls.Label @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.Label();
+        lbltinto = @__ctrl;
+        @__ctrl.ApplyStyleSheetSkin(this);
+        @__ctrl.ID = "lbltinto";
+        @__ctrl.Font.Bold = true;
+        @__ctrl.Text = "To:";
+        @__ctrl.Font.Names = new string[] {
+                "Book Antiqua"};
+        @__ctrl.Font.Size = System.Web.UI.WebControls.FontUnit.Medium;
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control91() {
+        global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+        @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+        System.Web.UI.IParserAccessor @__parser;
+        @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        global::System.Web.UI.WebControls.Label __ctrl1 = this.__BuildControllbltinto();
+        @__parser.AddParsedSubObject(__ctrl1);
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control94() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = "Hours:";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control95() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = " 1";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control96() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = " 2";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control97() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = " 3";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control98() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = " 4";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control99() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = " 5";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control100() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = " 6";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control101() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = " 7";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control102() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = " 8";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control103() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = " 9";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control104() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = "10";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control105() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = "11";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private global::System.Web.UI.WebControls.ListItem __BuildControl__control106() {
+        global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
+        @__ctrl.Text = "12";
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private void __BuildControl__control93(global::System.Web.UI.WebControls.ListItemCollection __ctrl) {
+        __ctrl.Add(__BuildControl__control94());
+        __ctrl.Add(__BuildControl__control95());
+        __ctrl.Add(__BuildControl__control96());
+        __ctrl.Add(__BuildControl__control97());
+        __ctrl.Add(__BuildControl__control98());
+        __ctrl.Add(__BuildControl__control99());
+        __ctrl.Add(__BuildControl__control100());
+        __ctrl.Add(__BuildControl__control101());
+        __ctrl.Add(__BuildControl__control102());
+        __ctrl.Add(__BuildControl__control103());
+        __ctrl.Add(__BuildControl__control104());
+        __ctrl.Add(__BuildControl__control105());
+        __ctrl.Add(__BuildControl__control106());
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode]
+    private System.Web.UI.WebControls.DropDownList __BuildControlcbo_hrinto() {
+        System.Web.UI.WebControls.DropDownList @__ctrl;
+        @__ctrl = new System.Web.UI.WebControls.DropDownList();
+        cbo_hrinto = @__ctrl;
+        @__ctrl.ApplyStyleSheetSkin(this);
+        @__ctrl.ID = "cbo_hrinto";
+        @__ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.Font.Bold = false;
+        @__ctrl.Font.Names = new string[] {
+                "Book Antiqua"};
+        @__ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
+        @__ctrl.Enabled = false;
+        this.__BuildControl__control93(@__ctrl.Items);
+        return @__ctrl;
+    }
+
+    [System.Diagnostics.DebuggerNonUserCode()]
+    private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control92() {
+        global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
+        @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
+        System.Web.UI.IParserAccessor @__parser;
+        @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+        global::System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlcbo_hrinto();
+        @__parser.AddParsedSubObject(__ctrl1);
+        @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+        return @__ctrl;
+    }
 }
 }

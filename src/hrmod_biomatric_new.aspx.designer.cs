@@ -14,7 +14,7 @@ namespace ASP
     using System.Web.UI.WebControls;
     using Image = System.Web.UI.WebControls.Image;
 
-    [CompilerGlobalScope, DebuggerNonUserCode]
+    [DebuggerNonUserCode]
     public partial class hrmod_biomatric_new_aspx : BioMatric_new, IHttpHandler
     {
             private TextBox __BuildControlTextBox1()

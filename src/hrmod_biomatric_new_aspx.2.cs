@@ -960,6 +960,679 @@ namespace ASP {
             __ctrl.Text = "02";
             return __ctrl;
         }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control282() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "03";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control283() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "04";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control284() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "05";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control285() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "06";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control286() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "07";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control287() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "08";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control288() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "09";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control289() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "10";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control290() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "11";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control291() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "12";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control292() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "13";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control293() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "14";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control294() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "15";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control295() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "16";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control296() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "17";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control297() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "18";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control298() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "19";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control299() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "20";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control300() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "21";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control301() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "22";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control302() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "23";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control303() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "24";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control304() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "25";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control305() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "26";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control306() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "27";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control307() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "28";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control308() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "29";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control309() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "30";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control310() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "31";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control311() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "32";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control312() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "33";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control313() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "34";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control314() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "35";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control315() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "36";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control316() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "37";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control317() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "38";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control318() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "39";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control319() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "40";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control320() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "41";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control321() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "42";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control322() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "43";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control323() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "44";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control324() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "45";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control325() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "46";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control326() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "47";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control327() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "48";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control328() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "49";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control329() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "50";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control330() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "51";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control331() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "52";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control332() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "53";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control333() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "54";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control334() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "55";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control335() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "56";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control336() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "57";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control337() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "58";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control338() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "59";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control277(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem __ctrl1 = this.__BuildControl__control278();
+            __ctrl.Add(__ctrl1);
+            System.Web.UI.WebControls.ListItem __ctrl2 = this.__BuildControl__control279();
+            __ctrl.Add(__ctrl2);
+            System.Web.UI.WebControls.ListItem __ctrl3 = this.__BuildControl__control280();
+            __ctrl.Add(__ctrl3);
+            System.Web.UI.WebControls.ListItem __ctrl4 = this.__BuildControl__control281();
+            __ctrl.Add(__ctrl4);
+            System.Web.UI.WebControls.ListItem __ctrl5 = this.__BuildControl__control282();
+            __ctrl.Add(__ctrl5);
+            System.Web.UI.WebControls.ListItem __ctrl6 = this.__BuildControl__control283();
+            __ctrl.Add(__ctrl6);
+            System.Web.UI.WebControls.ListItem __ctrl7 = this.__BuildControl__control284();
+            __ctrl.Add(__ctrl7);
+            System.Web.UI.WebControls.ListItem __ctrl8 = this.__BuildControl__control285();
+            __ctrl.Add(__ctrl8);
+            System.Web.UI.WebControls.ListItem __ctrl9 = this.__BuildControl__control286();
+            __ctrl.Add(__ctrl9);
+            System.Web.UI.WebControls.ListItem __ctrl10 = this.__BuildControl__control287();
+            __ctrl.Add(__ctrl10);
+            System.Web.UI.WebControls.ListItem __ctrl11 = this.__BuildControl__control288();
+            __ctrl.Add(__ctrl11);
+            System.Web.UI.WebControls.ListItem __ctrl12 = this.__BuildControl__control289();
+            __ctrl.Add(__ctrl12);
+            System.Web.UI.WebControls.ListItem __ctrl13 = this.__BuildControl__control290();
+            __ctrl.Add(__ctrl13);
+            System.Web.UI.WebControls.ListItem __ctrl14 = this.__BuildControl__control291();
+            __ctrl.Add(__ctrl14);
+            System.Web.UI.WebControls.ListItem __ctrl15 = this.__BuildControl__control292();
+            __ctrl.Add(__ctrl15);
+            System.Web.UI.WebControls.ListItem __ctrl16 = this.__BuildControl__control293();
+            __ctrl.Add(__ctrl16);
+            System.Web.UI.WebControls.ListItem __ctrl17 = this.__BuildControl__control294();
+            __ctrl.Add(__ctrl17);
+            System.Web.UI.WebControls.ListItem __ctrl18 = this.__BuildControl__control295();
+            __ctrl.Add(__ctrl18);
+            System.Web.UI.WebControls.ListItem __ctrl19 = this.__BuildControl__control296();
+            __ctrl.Add(__ctrl19);
+            System.Web.UI.WebControls.ListItem __ctrl20 = this.__BuildControl__control297();
+            __ctrl.Add(__ctrl20);
+            System.Web.UI.WebControls.ListItem __ctrl21 = this.__BuildControl__control298();
+            __ctrl.Add(__ctrl21);
+            System.Web.UI.WebControls.ListItem __ctrl22 = this.__BuildControl__control299();
+            __ctrl.Add(__ctrl22);
+            System.Web.UI.WebControls.ListItem __ctrl23 = this.__BuildControl__control300();
+            __ctrl.Add(__ctrl23);
+            System.Web.UI.WebControls.ListItem __ctrl24 = this.__BuildControl__control301();
+            __ctrl.Add(__ctrl24);
+            System.Web.UI.WebControls.ListItem __ctrl25 = this.__BuildControl__control302();
+            __ctrl.Add(__ctrl25);
+            System.Web.UI.WebControls.ListItem __ctrl26 = this.__BuildControl__control303();
+            __ctrl.Add(__ctrl26);
+            System.Web.UI.WebControls.ListItem __ctrl27 = this.__BuildControl__control304();
+            __ctrl.Add(__ctrl27);
+            System.Web.UI.WebControls.ListItem __ctrl28 = this.__BuildControl__control305();
+            __ctrl.Add(__ctrl28);
+            System.Web.UI.WebControls.ListItem __ctrl29 = this.__BuildControl__control306();
+            __ctrl.Add(__ctrl29);
+            System.Web.UI.WebControls.ListItem __ctrl30 = this.__BuildControl__control307();
+            __ctrl.Add(__ctrl30);
+            System.Web.UI.WebControls.ListItem __ctrl31 = this.__BuildControl__control308();
+            __ctrl.Add(__ctrl31);
+            System.Web.UI.WebControls.ListItem __ctrl32 = this.__BuildControl__control309();
+            __ctrl.Add(__ctrl32);
+            System.Web.UI.WebControls.ListItem __ctrl33 = this.__BuildControl__control310();
+            __ctrl.Add(__ctrl33);
+            System.Web.UI.WebControls.ListItem __ctrl34 = this.__BuildControl__control311();
+            __ctrl.Add(__ctrl34);
+            System.Web.UI.WebControls.ListItem __ctrl35 = this.__BuildControl__control312();
+            __ctrl.Add(__ctrl35);
+            System.Web.UI.WebControls.ListItem __ctrl36 = this.__BuildControl__control313();
+            __ctrl.Add(__ctrl36);
+            System.Web.UI.WebControls.ListItem __ctrl37 = this.__BuildControl__control314();
+            __ctrl.Add(__ctrl37);
+            System.Web.UI.WebControls.ListItem __ctrl38 = this.__BuildControl__control315();
+            __ctrl.Add(__ctrl38);
+            System.Web.UI.WebControls.ListItem __ctrl39 = this.__BuildControl__control316();
+            __ctrl.Add(__ctrl39);
+            System.Web.UI.WebControls.ListItem __ctrl40 = this.__BuildControl__control317();
+            __ctrl.Add(__ctrl40);
+            System.Web.UI.WebControls.ListItem __ctrl41 = this.__BuildControl__control318();
+            __ctrl.Add(__ctrl41);
+            System.Web.UI.WebControls.ListItem __ctrl42 = this.__BuildControl__control319();
+            __ctrl.Add(__ctrl42);
+            System.Web.UI.WebControls.ListItem __ctrl43 = this.__BuildControl__control320();
+            __ctrl.Add(__ctrl43);
+            System.Web.UI.WebControls.ListItem __ctrl44 = this.__BuildControl__control321();
+            __ctrl.Add(__ctrl44);
+            System.Web.UI.WebControls.ListItem __ctrl45 = this.__BuildControl__control322();
+            __ctrl.Add(__ctrl45);
+            System.Web.UI.WebControls.ListItem __ctrl46 = this.__BuildControl__control323();
+            __ctrl.Add(__ctrl46);
+            System.Web.UI.WebControls.ListItem __ctrl47 = this.__BuildControl__control324();
+            __ctrl.Add(__ctrl47);
+            System.Web.UI.WebControls.ListItem __ctrl48 = this.__BuildControl__control325();
+            __ctrl.Add(__ctrl48);
+            System.Web.UI.WebControls.ListItem __ctrl49 = this.__BuildControl__control326();
+            __ctrl.Add(__ctrl49);
+            System.Web.UI.WebControls.ListItem __ctrl50 = this.__BuildControl__control327();
+            __ctrl.Add(__ctrl50);
+            System.Web.UI.WebControls.ListItem __ctrl51 = this.__BuildControl__control328();
+            __ctrl.Add(__ctrl51);
+            System.Web.UI.WebControls.ListItem __ctrl52 = this.__BuildControl__control329();
+            __ctrl.Add(__ctrl52);
+            System.Web.UI.WebControls.ListItem __ctrl53 = this.__BuildControl__control330();
+            __ctrl.Add(__ctrl53);
+            System.Web.UI.WebControls.ListItem __ctrl54 = this.__BuildControl__control331();
+            __ctrl.Add(__ctrl54);
+            System.Web.UI.WebControls.ListItem __ctrl55 = this.__BuildControl__control332();
+            __ctrl.Add(__ctrl55);
+            System.Web.UI.WebControls.ListItem __ctrl56 = this.__BuildControl__control333();
+            __ctrl.Add(__ctrl56);
+            System.Web.UI.WebControls.ListItem __ctrl57 = this.__BuildControl__control334();
+            __ctrl.Add(__ctrl57);
+            System.Web.UI.WebControls.ListItem __ctrl58 = this.__BuildControl__control335();
+            __ctrl.Add(__ctrl58);
+            System.Web.UI.WebControls.ListItem __ctrl59 = this.__BuildControl__control336();
+            __ctrl.Add(__ctrl59);
+            System.Web.UI.WebControls.ListItem __ctrl60 = this.__BuildControl__control337();
+            __ctrl.Add(__ctrl60);
+            System.Web.UI.WebControls.ListItem __ctrl61 = this.__BuildControl__control338();
+            __ctrl.Add(__ctrl61);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlcbo_min2() {
+            System.Web.UI.WebControls.DropDownList __ctrl;
+            __ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.cbo_min2 = __ctrl;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "cbo_min2";
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(41D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Font.Bold = false;
+            __ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            __ctrl.Enabled = false;
+            this.__BuildControl__control277(__ctrl.Items);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control276() {
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+            System.Web.UI.WebControls.DropDownList cbo_min21 = this.__BuildControlcbo_min2();
+            __parser.AddParsedSubObject(cbo_min21);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control341() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "AM";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control342() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            __ctrl.Text = "PM";
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.ListItem __BuildControl__control343() {
+            System.Web.UI.WebControls.ListItem __ctrl;
+            __ctrl = new System.Web.UI.WebControls.ListItem();
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void __BuildControl__control340(System.Web.UI.WebControls.ListItemCollection __ctrl) {
+            System.Web.UI.WebControls.ListItem __ctrl1 = this.__BuildControl__control341();
+            __ctrl.Add(__ctrl1);
+            System.Web.UI.WebControls.ListItem __ctrl2 = this.__BuildControl__control342();
+            __ctrl.Add(__ctrl2);
+            System.Web.UI.WebControls.ListItem __ctrl3 = this.__BuildControl__control343();
+            __ctrl.Add(__ctrl3);
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.DropDownList __BuildControlcbo_sec2() {
+            System.Web.UI.WebControls.DropDownList __ctrl;
+            __ctrl = new System.Web.UI.WebControls.DropDownList();
+            this.cbo_sec2 = __ctrl;
+            __ctrl.ApplyStyleSheetSkin(this);
+            __ctrl.ID = "cbo_sec2";
+            __ctrl.Width = new System.Web.UI.WebControls.Unit(40D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Font.Bold = false;
+            __ctrl.Height = new System.Web.UI.WebControls.Unit(20D, System.Web.UI.WebControls.UnitType.Pixel);
+            __ctrl.Font.Names = new string[] {
+                    "Book Antiqua"};
+            __ctrl.Enabled = false;
+            this.__BuildControl__control340(__ctrl.Items);
+            return __ctrl;
+        }
+        
+        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control339() {
+            System.Web.UI.HtmlControls.HtmlTableCell __ctrl;
+            __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
+            System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
+            System.Web.UI.WebControls.DropDownList cbo_sec21 = this.__BuildControlcbo_sec2();
+            __parser.AddParsedSubObject(cbo_sec21);
+            __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
+            return __ctrl;
+        }
     }
 }
 
