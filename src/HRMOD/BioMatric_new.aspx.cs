@@ -390,17 +390,24 @@ public partial class BioMatric_new : System.Web.UI.Page
         return time == null ? "NE" : DateTime.ParseExact(time, "HH:mm", inv).ToString("hh:mm tt", inv);
     }
 
+    // The ticked columns of cblsearch, in the order tborder lists them.
+    private List<string> chosencolumns()
+    {
+        List<string> order = new List<string>();
+        foreach (string name in tborder.Text.Split(','))
+        {
+            ListItem li = cblsearch.Items.FindByText(name.Trim());
+            if (li != null && li.Selected && !order.Contains(li.Text))
+                order.Add(li.Text);
+        }
+        return order;
+    }
+
     // S.No, Date, then the 17 columns of cblsearch: the ticked ones in tborder order (the others
     // hidden), or all of them.
     private void fillsheet(SheetView sheet, List<AttRow> rows, bool unreg)
     {
-        List<int> order = new List<int>();
-        foreach (string name in tborder.Text.Split(','))
-        {
-            ListItem li = cblsearch.Items.FindByText(name);
-            if (li != null && li.Selected && !order.Contains(cblsearch.Items.IndexOf(li)))
-                order.Add(cblsearch.Items.IndexOf(li));
-        }
+        List<int> order = chosencolumns().ConvertAll(name => cblsearch.Items.IndexOf(cblsearch.Items.FindByText(name)));
         int chosen = order.Count;
         for (int i = 0; i < cblsearch.Items.Count; i++)
             if (!order.Contains(i))
@@ -532,13 +539,7 @@ public partial class BioMatric_new : System.Web.UI.Page
 
     protected void cblsearch_SelectedIndexChanged1(object sender, EventArgs e)
     {
-        List<string> order = new List<string>();
-        foreach (string name in tborder.Text.Split(','))
-        {
-            ListItem li = cblsearch.Items.FindByText(name);
-            if (li != null && li.Selected && !order.Contains(name))
-                order.Add(name);
-        }
+        List<string> order = chosencolumns();
         foreach (ListItem li in cblsearch.Items)
             if (li.Selected && !order.Contains(li.Text))
                 order.Add(li.Text);
