@@ -61,6 +61,7 @@ public partial class BioMatric_new : System.Web.UI.Page
         ddlcollege.DataValueField = "college_code";
         ddlcollege.DataBind();
         loadfilters();
+        fpbiomatric.Visible = false;
         Txtentryfrom.Text = Txtentryto.Text = DateTime.Today.ToString("dd/MM/yyyy", inv);
         foreach (string size in new[] { "10", "20", "50", "100", "Others" })
             DropDownListpage.Items.Add(size);
