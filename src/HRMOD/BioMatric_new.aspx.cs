@@ -565,47 +565,19 @@ public partial class BioMatric_new : System.Web.UI.Page
         hidereport();
     }
 
-    protected void chkselect_CheckedChanged(object sender, EventArgs e)
+    // A department, category or designation change: both staff lists follow it.
+    private void staffchanged()
     {
-        selectall(cbldepttype, chkselect, tbseattype, "Department");
         loadstaff();
         hidereport();
     }
 
-    protected void cbldepttype_SelectedIndexChanged(object sender, EventArgs e)
-    {
-        settext(cbldepttype, chkselect, tbseattype, "Department");
-        loadstaff();
-        hidereport();
-    }
-
-    protected void chkcategory_CheckedChanged(object sender, EventArgs e)
-    {
-        selectall(cblcategory, chkcategory, tbblood, "Category");
-        loadstaff();
-        hidereport();
-    }
-
-    protected void cblcategory_SelectedIndexChanged(object sender, EventArgs e)
-    {
-        settext(cblcategory, chkcategory, tbblood, "Category");
-        loadstaff();
-        hidereport();
-    }
-
-    protected void chk_desig_ChekedChanged(object sender, EventArgs e)
-    {
-        selectall(chklst_desig, chk_desig, txt_desig, "Designation");
-        loadstaff();
-        hidereport();
-    }
-
-    protected void chklst_desig_SelectedIndexChanged(object sender, EventArgs e)
-    {
-        settext(chklst_desig, chk_desig, txt_desig, "Designation");
-        loadstaff();
-        hidereport();
-    }
+    protected void chkselect_CheckedChanged(object sender, EventArgs e) { selectall(cbldepttype, chkselect, tbseattype, "Department"); staffchanged(); }
+    protected void cbldepttype_SelectedIndexChanged(object sender, EventArgs e) { settext(cbldepttype, chkselect, tbseattype, "Department"); staffchanged(); }
+    protected void chkcategory_CheckedChanged(object sender, EventArgs e) { selectall(cblcategory, chkcategory, tbblood, "Category"); staffchanged(); }
+    protected void cblcategory_SelectedIndexChanged(object sender, EventArgs e) { settext(cblcategory, chkcategory, tbblood, "Category"); staffchanged(); }
+    protected void chk_desig_ChekedChanged(object sender, EventArgs e) { selectall(chklst_desig, chk_desig, txt_desig, "Designation"); staffchanged(); }
+    protected void chklst_desig_SelectedIndexChanged(object sender, EventArgs e) { settext(chklst_desig, chk_desig, txt_desig, "Designation"); staffchanged(); }
 
     protected void SelectAll_CheckedChanged(object sender, EventArgs e)
     {
