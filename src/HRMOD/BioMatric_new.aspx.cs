@@ -511,16 +511,22 @@ public partial class BioMatric_new : System.Web.UI.Page
         fpbiomatric.Sheets[0].CurrentPageIndex = 0;
     }
 
+    // A number typed in a paging box: 1 to max, else LabelE names the range and nothing changes.
+    private bool readnumber(TextBox box, int max, string what, out int number)
+    {
+        LabelE.Visible = false;
+        if (int.TryParse(box.Text, out number) && number >= 1 && number <= max)
+            return true;
+        showerror("Enter the " + what + " between 1 and " + max);
+        return false;
+    }
+
     protected void TextBoxother_TextChanged(object sender, EventArgs e)
     {
         SheetView sheet = fpbiomatric.Sheets[0];
         int size;
-        LabelE.Visible = false;
-        if (!int.TryParse(TextBoxother.Text, out size) || size < 1 || size > sheet.RowCount)
-        {
-            showerror("Enter the records per page between 1 and " + sheet.RowCount);
+        if (!readnumber(TextBoxother, sheet.RowCount, "records per page", out size))
             return;
-        }
         sheet.PageSize = size;
         sheet.CurrentPageIndex = 0;
     }
@@ -529,13 +535,8 @@ public partial class BioMatric_new : System.Web.UI.Page
     {
         SheetView sheet = fpbiomatric.Sheets[0];
         int page;
-        LabelE.Visible = false;
-        if (!int.TryParse(TextBoxpage.Text, out page) || page < 1 || page > sheet.PageCount)
-        {
-            showerror("Enter the page number between 1 and " + sheet.PageCount);
-            return;
-        }
-        sheet.CurrentPageIndex = page - 1;
+        if (readnumber(TextBoxpage, sheet.PageCount, "page number", out page))
+            sheet.CurrentPageIndex = page - 1;
     }
 
     protected void cblsearch_SelectedIndexChanged1(object sender, EventArgs e)
