@@ -21,6 +21,7 @@ http {
     server {
         listen 127.0.0.1:$port;
         root $PWD/site;
+        location ~* ^/(App_Data|bin)/ { return 404; }
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;
@@ -38,4 +39,5 @@ for i in $(seq 60); do
     curl -sf -o /dev/null "$url" && break
     sleep 2
 done
+curl -sf -o /dev/null "$url" || { echo "The site did not start: see $run/mono.log" >&2; exit 1; }
 echo "$url"

@@ -1,14 +1,14 @@
 /*
- * Builds one segment of the attendance page's control tree: three disabled drop-down lists and a
+ * Builds one segment of the attendance page's control tree: five disabled drop-down lists and a
  * bold "To:" label, each wrapped in its own HTML table cell. Each cell builder calls the builder
  * for its control, and that builder stores the control in a page field, applies the page skin,
  * sets size, font and the disabled state, then fills Items. Items are filled through a list
  * builder that calls one small method per ListItem, in display order. The first list ends with
  * "18" through "59", the second holds "AM", "PM" and an item with no text, and the third holds a
- * "Hours:" heading followed by " 1" to "12". Only the hour list, cbo_hour2, has an event handler,
- * and further item builders at the end produce "Min", "00", "01" and "02". Warning 1591 (missing
- * XML comment on a visible member) is turned off for the whole span and restored after the
- * namespace.
+ * "Hours:" heading followed by " 1" to "12". Only the hour list, cbo_hour2, has an event handler.
+ * The last two lists, cbo_min2 ("Min", "00" to "59") and cbo_sec2 ("AM", "PM" and an item with no
+ * text), follow with their cells. Warning 1591 (missing XML comment on a visible member) is turned
+ * off for the whole span and restored after the namespace.
  */
 #pragma warning disable 1591
 

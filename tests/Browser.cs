@@ -11,7 +11,7 @@ using AngleSharp.Html.Parser;
 public class Browser
 {
     public const string P = "ctl00$MainContent$";
-    static readonly string Url = Environment.GetEnvironmentVariable("BIOMATRIC_URL") ?? "http://127.0.0.1:8090/HRMOD/BioMatric_new.aspx";
+    public static readonly string Url = Environment.GetEnvironmentVariable("BIOMATRIC_URL") ?? "http://127.0.0.1:8090/HRMOD/BioMatric_new.aspx";
     readonly HttpClient http = new HttpClient();
     public IHtmlDocument Doc;
     public List<KeyValuePair<string, string>> Fields;

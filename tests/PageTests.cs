@@ -34,5 +34,8 @@ public class PageTests
         Assert.Equal(new[] { "AM", "PM", "" }, b.Options("cbo_sec2"));
         Assert.Equal("59", b.Options("cbo_min2").Last());
         Assert.False(b.Enabled("cbo_mintin") || b.Enabled("cbo_sec2"));
+        // The site serves neither the database nor the binaries.
+        foreach (string path in new[] { "../App_Data/hrm.sqlite", "../bin/BioMatric.dll" })
+            Assert.Equal(404, (int)new System.Net.Http.HttpClient().GetAsync(new System.Uri(new System.Uri(Browser.Url), path)).Result.StatusCode);
     }
 }
