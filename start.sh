@@ -16,6 +16,7 @@ error_log $run/nginx.log;
 events { worker_connections 64; }
 http {
     access_log off;
+    client_max_body_size 4m;
     client_body_temp_path $run;
     fastcgi_temp_path $run;
     server {

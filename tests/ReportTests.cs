@@ -215,6 +215,9 @@ public class ReportTests
         b.Change("TextBoxother", "4");
         Assert.Equal(new[] { "1", "2", "3", "4" }, b.Column("S.No"));
         Assert.False(b.Shown("LabelE"));
+        // Eight years of rows keep a view state of over a megabyte, which the page posts back.
+        b.Go("01/01/2019", "31/12/2026").Change("TextBoxpage", "2");
+        Assert.Equal("5", b.Column("S.No")[0]);
     }
 
     [Fact]
