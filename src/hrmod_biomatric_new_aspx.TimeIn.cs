@@ -58,15 +58,12 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrlHours = @__ctrl;
-        
-
         // This prompt is index 0 and its value equals its text, "Hours". Code reading the
         // selection has to treat this value as "no hour chosen", because it does not parse as a
         // number.
-        ctrlHours.Text = "Hours";
+        @__ctrl.Text = "Hours";
 
-        return ctrlHours;
+        return @__ctrl;
         
     }
 
@@ -75,15 +72,12 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl = @__ctrl;
-        
-
         // Only Text is set, so ListItem.Value falls back to the same string, leading space
         // included: hour 1 reads back as " 1". int.Parse accepts the leading space, but a string
         // comparison against "1" does not match.
-        ctrl.Text = " 1";
+        @__ctrl.Text = " 1";
 
-        return ctrl;
+        return @__ctrl;
         
     }
 
@@ -92,12 +86,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl0 = @__ctrl;
-        
+        @__ctrl.Text = " 2";
 
-        ctrl0.Text = " 2";
-
-        return ctrl0;
+        return @__ctrl;
         
     }
 
@@ -106,12 +97,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl1 = @__ctrl;
-        
+        @__ctrl.Text = " 3";
 
-        ctrl1.Text = " 3";
-
-        return ctrl1;
+        return @__ctrl;
         
     }
 
@@ -120,12 +108,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl2 = @__ctrl;
-        
+        @__ctrl.Text = " 4";
 
-        ctrl2.Text = " 4";
-
-        return ctrl2;
+        return @__ctrl;
         
     }
 
@@ -134,12 +119,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl3 = @__ctrl;
-        
+        @__ctrl.Text = " 5";
 
-        ctrl3.Text = " 5";
-
-        return ctrl3;
+        return @__ctrl;
         
     }
 
@@ -148,12 +130,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl4 = @__ctrl;
-        
+        @__ctrl.Text = " 6";
 
-        ctrl4.Text = " 6";
-
-        return ctrl4;
+        return @__ctrl;
         
     }
 
@@ -162,12 +141,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl5 = @__ctrl;
-        
+        @__ctrl.Text = " 7";
 
-        ctrl5.Text = " 7";
-
-        return ctrl5;
+        return @__ctrl;
         
     }
 
@@ -176,12 +152,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl6 = @__ctrl;
-        
+        @__ctrl.Text = " 8";
 
-        ctrl6.Text = " 8";
-
-        return ctrl6;
+        return @__ctrl;
         
     }
 
@@ -190,12 +163,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl7 = @__ctrl;
-        
+        @__ctrl.Text = " 9";
 
-        ctrl7.Text = " 9";
-
-        return ctrl7;
+        return @__ctrl;
         
     }
 
@@ -204,14 +174,11 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl8 = @__ctrl;
-        
-
         // From here on the hour texts have two digits, with no leading space. The earlier entries
         // were padded to the same two-character width, as in " 9" versus "10".
-        ctrl8.Text = "10";
+        @__ctrl.Text = "10";
 
-        return ctrl8;
+        return @__ctrl;
         
     }
 
@@ -220,12 +187,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl9 = @__ctrl;
-        
+        @__ctrl.Text = "11";
 
-        ctrl9.Text = "11";
-
-        return ctrl9;
+        return @__ctrl;
         
     }
 
@@ -234,12 +198,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl10 = @__ctrl;
-        
+        @__ctrl.Text = "12";
 
-        ctrl10.Text = "12";
-
-        return ctrl10;
+        return @__ctrl;
         
     }
 
@@ -249,10 +210,7 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         
 
         // No Text is set, so both Text and Value are empty.
-        global::System.Web.UI.WebControls.ListItem ctrl11 = @__ctrl;
-        
-
-        return ctrl11;
+        return @__ctrl;
         
     }
 
@@ -387,14 +345,11 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrlMin = @__ctrl;
-        
-
         // This prompt is index 0 of the minute list, so minute m sits at index m + 1. For example,
         // "30" is at index 31 and "59" at index 60. Its value "Min" does not parse as a number.
-        ctrlMin.Text = "Min";
+        @__ctrl.Text = "Min";
 
-        return ctrlMin;
+        return @__ctrl;
         
     }
 
@@ -403,15 +358,12 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrlValue = @__ctrl;
-        
-
         // Minute texts are zero-padded to two digits, "00" through "59", and their values equal
         // their texts. For example, 7 minutes is "07", so a lookup by value must use the padded
         // form.
-        ctrlValue.Text = "00";
+        @__ctrl.Text = "00";
 
-        return ctrlValue;
+        return @__ctrl;
         
     }
 
@@ -420,12 +372,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl0 = @__ctrl;
-        
+        @__ctrl.Text = "01";
 
-        ctrl0.Text = "01";
-
-        return ctrl0;
+        return @__ctrl;
         
     }
 
@@ -434,12 +383,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl1 = @__ctrl;
-        
+        @__ctrl.Text = "02";
 
-        ctrl1.Text = "02";
-
-        return ctrl1;
+        return @__ctrl;
         
     }
 
@@ -448,12 +394,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl2 = @__ctrl;
-        
+        @__ctrl.Text = "03";
 
-        ctrl2.Text = "03";
-
-        return ctrl2;
+        return @__ctrl;
         
     }
 
@@ -462,12 +405,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl3 = @__ctrl;
-        
+        @__ctrl.Text = "04";
 
-        ctrl3.Text = "04";
-
-        return ctrl3;
+        return @__ctrl;
         
     }
 
@@ -476,12 +416,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl4 = @__ctrl;
-        
+        @__ctrl.Text = "05";
 
-        ctrl4.Text = "05";
-
-        return ctrl4;
+        return @__ctrl;
         
     }
 
@@ -490,12 +427,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl5 = @__ctrl;
-        
+        @__ctrl.Text = "06";
 
-        ctrl5.Text = "06";
-
-        return ctrl5;
+        return @__ctrl;
         
     }
 
@@ -504,12 +438,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl6 = @__ctrl;
-        
+        @__ctrl.Text = "07";
 
-        ctrl6.Text = "07";
-
-        return ctrl6;
+        return @__ctrl;
         
     }
 
@@ -518,12 +449,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl7 = @__ctrl;
-        
+        @__ctrl.Text = "08";
 
-        ctrl7.Text = "08";
-
-        return ctrl7;
+        return @__ctrl;
         
     }
 
@@ -532,12 +460,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl8 = @__ctrl;
-        
+        @__ctrl.Text = "09";
 
-        ctrl8.Text = "09";
-
-        return ctrl8;
+        return @__ctrl;
         
     }
 
@@ -546,12 +471,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl9 = @__ctrl;
-        
+        @__ctrl.Text = "10";
 
-        ctrl9.Text = "10";
-
-        return ctrl9;
+        return @__ctrl;
         
     }
 
@@ -560,12 +482,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl10 = @__ctrl;
-        
+        @__ctrl.Text = "11";
 
-        ctrl10.Text = "11";
-
-        return ctrl10;
+        return @__ctrl;
         
     }
 
@@ -574,12 +493,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl11 = @__ctrl;
-        
+        @__ctrl.Text = "12";
 
-        ctrl11.Text = "12";
-
-        return ctrl11;
+        return @__ctrl;
         
     }
 
@@ -588,12 +504,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl12 = @__ctrl;
-        
+        @__ctrl.Text = "13";
 
-        ctrl12.Text = "13";
-
-        return ctrl12;
+        return @__ctrl;
         
     }
 
@@ -602,12 +515,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl13 = @__ctrl;
-        
+        @__ctrl.Text = "14";
 
-        ctrl13.Text = "14";
-
-        return ctrl13;
+        return @__ctrl;
         
     }
 
@@ -616,12 +526,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl14 = @__ctrl;
-        
+        @__ctrl.Text = "15";
 
-        ctrl14.Text = "15";
-
-        return ctrl14;
+        return @__ctrl;
         
     }
 
@@ -630,12 +537,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl15 = @__ctrl;
-        
+        @__ctrl.Text = "16";
 
-        ctrl15.Text = "16";
-
-        return ctrl15;
+        return @__ctrl;
         
     }
 
@@ -644,12 +548,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl16 = @__ctrl;
-        
+        @__ctrl.Text = "17";
 
-        ctrl16.Text = "17";
-
-        return ctrl16;
+        return @__ctrl;
         
     }
 
@@ -658,12 +559,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl17 = @__ctrl;
-        
+        @__ctrl.Text = "18";
 
-        ctrl17.Text = "18";
-
-        return ctrl17;
+        return @__ctrl;
         
     }
 
@@ -672,12 +570,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl18 = @__ctrl;
-        
+        @__ctrl.Text = "19";
 
-        ctrl18.Text = "19";
-
-        return ctrl18;
+        return @__ctrl;
         
     }
 
@@ -686,12 +581,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl19 = @__ctrl;
-        
+        @__ctrl.Text = "20";
 
-        ctrl19.Text = "20";
-
-        return ctrl19;
+        return @__ctrl;
         
     }
 
@@ -700,12 +592,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl20 = @__ctrl;
-        
+        @__ctrl.Text = "21";
 
-        ctrl20.Text = "21";
-
-        return ctrl20;
+        return @__ctrl;
         
     }
 
@@ -714,12 +603,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl21 = @__ctrl;
-        
+        @__ctrl.Text = "22";
 
-        ctrl21.Text = "22";
-
-        return ctrl21;
+        return @__ctrl;
         
     }
 
@@ -728,12 +614,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl22 = @__ctrl;
-        
+        @__ctrl.Text = "23";
 
-        ctrl22.Text = "23";
-
-        return ctrl22;
+        return @__ctrl;
         
     }
 
@@ -742,12 +625,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl23 = @__ctrl;
-        
+        @__ctrl.Text = "24";
 
-        ctrl23.Text = "24";
-
-        return ctrl23;
+        return @__ctrl;
         
     }
 
@@ -756,12 +636,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl24 = @__ctrl;
-        
+        @__ctrl.Text = "25";
 
-        ctrl24.Text = "25";
-
-        return ctrl24;
+        return @__ctrl;
         
     }
 
@@ -770,12 +647,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl25 = @__ctrl;
-        
+        @__ctrl.Text = "26";
 
-        ctrl25.Text = "26";
-
-        return ctrl25;
+        return @__ctrl;
         
     }
 
@@ -784,12 +658,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl26 = @__ctrl;
-        
+        @__ctrl.Text = "27";
 
-        ctrl26.Text = "27";
-
-        return ctrl26;
+        return @__ctrl;
         
     }
 
@@ -798,12 +669,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl27 = @__ctrl;
-        
+        @__ctrl.Text = "28";
 
-        ctrl27.Text = "28";
-
-        return ctrl27;
+        return @__ctrl;
         
     }
 
@@ -812,12 +680,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl28 = @__ctrl;
-        
+        @__ctrl.Text = "29";
 
-        ctrl28.Text = "29";
-
-        return ctrl28;
+        return @__ctrl;
         
     }
 
@@ -826,12 +691,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl29 = @__ctrl;
-        
+        @__ctrl.Text = "30";
 
-        ctrl29.Text = "30";
-
-        return ctrl29;
+        return @__ctrl;
         
     }
 
@@ -840,12 +702,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl30 = @__ctrl;
-        
+        @__ctrl.Text = "31";
 
-        ctrl30.Text = "31";
-
-        return ctrl30;
+        return @__ctrl;
         
     }
 
@@ -854,12 +713,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl31 = @__ctrl;
-        
+        @__ctrl.Text = "32";
 
-        ctrl31.Text = "32";
-
-        return ctrl31;
+        return @__ctrl;
         
     }
 
@@ -868,12 +724,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl32 = @__ctrl;
-        
+        @__ctrl.Text = "33";
 
-        ctrl32.Text = "33";
-
-        return ctrl32;
+        return @__ctrl;
         
     }
 
@@ -882,12 +735,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl33 = @__ctrl;
-        
+        @__ctrl.Text = "34";
 
-        ctrl33.Text = "34";
-
-        return ctrl33;
+        return @__ctrl;
         
     }
 
@@ -896,12 +746,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl34 = @__ctrl;
-        
+        @__ctrl.Text = "35";
 
-        ctrl34.Text = "35";
-
-        return ctrl34;
+        return @__ctrl;
         
     }
 
@@ -910,12 +757,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl35 = @__ctrl;
-        
+        @__ctrl.Text = "36";
 
-        ctrl35.Text = "36";
-
-        return ctrl35;
+        return @__ctrl;
         
     }
 
@@ -924,12 +768,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl36 = @__ctrl;
-        
+        @__ctrl.Text = "37";
 
-        ctrl36.Text = "37";
-
-        return ctrl36;
+        return @__ctrl;
         
     }
 
@@ -938,12 +779,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl37 = @__ctrl;
-        
+        @__ctrl.Text = "38";
 
-        ctrl37.Text = "38";
-
-        return ctrl37;
+        return @__ctrl;
         
     }
 
@@ -952,12 +790,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl38 = @__ctrl;
-        
+        @__ctrl.Text = "39";
 
-        ctrl38.Text = "39";
-
-        return ctrl38;
+        return @__ctrl;
         
     }
 
@@ -966,12 +801,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl39 = @__ctrl;
-        
+        @__ctrl.Text = "40";
 
-        ctrl39.Text = "40";
-
-        return ctrl39;
+        return @__ctrl;
         
     }
 
@@ -980,12 +812,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl40 = @__ctrl;
-        
+        @__ctrl.Text = "41";
 
-        ctrl40.Text = "41";
-
-        return ctrl40;
+        return @__ctrl;
         
     }
 
@@ -994,12 +823,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl41 = @__ctrl;
-        
+        @__ctrl.Text = "42";
 
-        ctrl41.Text = "42";
-
-        return ctrl41;
+        return @__ctrl;
         
     }
 
@@ -1008,12 +834,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl42 = @__ctrl;
-        
+        @__ctrl.Text = "43";
 
-        ctrl42.Text = "43";
-
-        return ctrl42;
+        return @__ctrl;
         
     }
 
@@ -1022,12 +845,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl43 = @__ctrl;
-        
+        @__ctrl.Text = "44";
 
-        ctrl43.Text = "44";
-
-        return ctrl43;
+        return @__ctrl;
         
     }
 
@@ -1036,12 +856,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl44 = @__ctrl;
-        
+        @__ctrl.Text = "45";
 
-        ctrl44.Text = "45";
-
-        return ctrl44;
+        return @__ctrl;
         
     }
 
@@ -1050,12 +867,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl45 = @__ctrl;
-        
+        @__ctrl.Text = "46";
 
-        ctrl45.Text = "46";
-
-        return ctrl45;
+        return @__ctrl;
         
     }
 
@@ -1064,12 +878,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl46 = @__ctrl;
-        
+        @__ctrl.Text = "47";
 
-        ctrl46.Text = "47";
-
-        return ctrl46;
+        return @__ctrl;
         
     }
 
@@ -1078,12 +889,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl47 = @__ctrl;
-        
+        @__ctrl.Text = "48";
 
-        ctrl47.Text = "48";
-
-        return ctrl47;
+        return @__ctrl;
         
     }
 
@@ -1092,12 +900,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl48 = @__ctrl;
-        
+        @__ctrl.Text = "49";
 
-        ctrl48.Text = "49";
-
-        return ctrl48;
+        return @__ctrl;
         
     }
 
@@ -1106,12 +911,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl49 = @__ctrl;
-        
+        @__ctrl.Text = "50";
 
-        ctrl49.Text = "50";
-
-        return ctrl49;
+        return @__ctrl;
         
     }
 
@@ -1120,12 +922,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl50 = @__ctrl;
-        
+        @__ctrl.Text = "51";
 
-        ctrl50.Text = "51";
-
-        return ctrl50;
+        return @__ctrl;
         
     }
 
@@ -1134,12 +933,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl51 = @__ctrl;
-        
+        @__ctrl.Text = "52";
 
-        ctrl51.Text = "52";
-
-        return ctrl51;
+        return @__ctrl;
         
     }
 
@@ -1148,12 +944,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl52 = @__ctrl;
-        
+        @__ctrl.Text = "53";
 
-        ctrl52.Text = "53";
-
-        return ctrl52;
+        return @__ctrl;
         
     }
 
@@ -1162,12 +955,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl53 = @__ctrl;
-        
+        @__ctrl.Text = "54";
 
-        ctrl53.Text = "54";
-
-        return ctrl53;
+        return @__ctrl;
         
     }
 
@@ -1176,12 +966,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl54 = @__ctrl;
-        
+        @__ctrl.Text = "55";
 
-        ctrl54.Text = "55";
-
-        return ctrl54;
+        return @__ctrl;
         
     }
 
@@ -1190,12 +977,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl55 = @__ctrl;
-        
+        @__ctrl.Text = "56";
 
-        ctrl55.Text = "56";
-
-        return ctrl55;
+        return @__ctrl;
         
     }
 
@@ -1204,12 +988,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl56 = @__ctrl;
-        
+        @__ctrl.Text = "57";
 
-        ctrl56.Text = "57";
-
-        return ctrl56;
+        return @__ctrl;
         
     }
 
@@ -1218,12 +999,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl57 = @__ctrl;
-        
+        @__ctrl.Text = "58";
 
-        ctrl57.Text = "58";
-
-        return ctrl57;
+        return @__ctrl;
         
     }
 
@@ -1232,12 +1010,9 @@ public partial class hrmod_biomatric_new_aspx : global::BioMatric_new, System.We
         global::System.Web.UI.WebControls.ListItem @__ctrl = new global::System.Web.UI.WebControls.ListItem();
         
 
-        global::System.Web.UI.WebControls.ListItem ctrl58 = @__ctrl;
-        
+        @__ctrl.Text = "59";
 
-        ctrl58.Text = "59";
-
-        return ctrl58;
+        return @__ctrl;
         
     }
 
