@@ -190,7 +190,7 @@ namespace ASP {
             #line 81 "D:\\12-09-2023 BRAVIVIO ON\\HRM_Software\\BioMatric_new.aspx"
             // The colour is built from explicit red, green and blue bytes with full alpha: 255,
             // 138, 158.
-            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(138)))), ((int)(((byte)(158)))));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(255, 138, 158);
             
             #line default
             #line hidden

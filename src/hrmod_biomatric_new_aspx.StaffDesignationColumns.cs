@@ -262,7 +262,7 @@ namespace ASP {
             @__ctrl.ID = "pheaderfilter";
             @__ctrl.CssClass = "cpHeader";
             // The background is given as fixed RGB values, red 12, green 166, blue 202.
-            @__ctrl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(12)))), ((int)(((byte)(166)))), ((int)(((byte)(202)))));
+            @__ctrl.BackColor = System.Drawing.Color.FromArgb(12, 166, 202);
             @__ctrl.Height = new System.Web.UI.WebControls.Unit(14D, System.Web.UI.WebControls.UnitType.Pixel);
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "margin-left: 0px;");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(@__ctrl));

@@ -213,7 +213,7 @@ namespace ASP {
             @__ctrl.ErrorMessage = "Please enter the Date";
             // Hand-picked orange-red, ARGB alpha 255 with RGB (255, 51, 0). It differs from the
             // plain Red used by the to-date validator.
-            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(51)))), ((int)(((byte)(0)))));
+            @__ctrl.ForeColor = System.Drawing.Color.FromArgb(255, 51, 0);
             ((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("Style", "top: 261px; left: 371px;\r\n                        position: absolute; height: 26px; wid" +
                     "th: 131px");
             return @__ctrl;
