@@ -2,7 +2,7 @@ using System.Linq;
 using System.Xml.Linq;
 using Xunit;
 
-// Issue 5: Export Excel and Print of the report as it stands.
+// Export Excel and Print of the report as it stands.
 public class ExportPrintTests
 {
     static Browser LateArrivalsTwoPerPage()

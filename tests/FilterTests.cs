@@ -1,7 +1,7 @@
 using System.Linq;
 using Xunit;
 
-// Issue 3: the filter controls, posted back as a browser posts them.
+// The filter controls, posted back as a browser posts them.
 public class FilterTests
 {
     [Fact]

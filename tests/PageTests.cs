@@ -1,7 +1,7 @@
 using System.Linq;
 using Xunit;
 
-// Issue 2: the page opens with the master page, the sample data and all its controls.
+// The page opens with the master page, the sample data and all its controls.
 public class PageTests
 {
     [Fact]

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Xunit;
 
-// Issue 4: Go fills the grid from the sample data (01/12/2026 to 03/12/2026 unless said).
+// Go fills the grid from the sample data (01/12/2026 to 03/12/2026 unless said).
 public class ReportTests
 {
     static Browser All()
