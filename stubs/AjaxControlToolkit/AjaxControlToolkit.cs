@@ -31,12 +31,12 @@ namespace AjaxControlToolkit
 
         protected override void Render(HtmlTextWriter writer)
         {
-            string script = Script(ClientIdOf(TargetControlID));
+            string script = Script();
             if (enabled && script != null)
                 writer.Write("<script type=\"text/javascript\">(function(){var t=document.getElementById('" + ClientIdOf(TargetControlID) + "');if(!t)return;" + script + "})();</script>");
         }
 
-        protected abstract string Script(string target);
+        protected abstract string Script();
 
         // Hides the panel and shows or hides it again on each click of the target box.
         protected string ToggleOnClick(string panelId)
@@ -52,7 +52,7 @@ namespace AjaxControlToolkit
 
         public string ValidChars { get; set; }
 
-        protected override string Script(string target)
+        protected override string Script()
         {
             string allowed = ((FilterType & FilterTypes.Numbers) != 0 ? "0123456789" : "")
                 + ((FilterType & FilterTypes.Custom) != 0 ? ValidChars : "");
@@ -65,7 +65,7 @@ namespace AjaxControlToolkit
     {
         public string Format { get; set; }
 
-        protected override string Script(string target)
+        protected override string Script()
         {
             return null;
         }
@@ -77,7 +77,7 @@ namespace AjaxControlToolkit
 
         public PopupControlPopupPosition Position { get; set; }
 
-        protected override string Script(string target)
+        protected override string Script()
         {
             return ToggleOnClick(PopupControlID);
         }
@@ -89,7 +89,7 @@ namespace AjaxControlToolkit
 
         public string DynamicServicePath { get; set; }
 
-        protected override string Script(string target)
+        protected override string Script()
         {
             return ToggleOnClick(DropDownControlID);
         }
@@ -113,7 +113,7 @@ namespace AjaxControlToolkit
 
         public string ExpandedImage { get; set; }
 
-        protected override string Script(string target)
+        protected override string Script()
         {
             return "var h=document.getElementById('" + ClientIdOf(ExpandControlID) + "'),i=document.getElementById('" + ClientIdOf(ImageControlID) + "');"
                 + "var s=function(c){t.style.display=c?'none':'';if(i)i.src=c?'" + CollapsedImage + "':'" + ExpandedImage + "';};"
