@@ -10,7 +10,7 @@ using AngleSharp.Html.Parser;
 // view state, the event target, and what the test changes.
 public class Browser
 {
-    public const string P = "ctl00$MainContent$";
+    public const string NamePrefix = "ctl00$MainContent$";
     public static readonly string Url = Environment.GetEnvironmentVariable("BIOMATRIC_URL") ?? "http://127.0.0.1:8090/HRMOD/BioMatric_new.aspx";
     readonly HttpClient http = new HttpClient();
     public IHtmlDocument Doc;
@@ -48,16 +48,16 @@ public class Browser
     // Sets (or, with null, removes) the field of a control of MainContent.
     public Browser Set(string id, string value)
     {
-        Fields.RemoveAll(f => f.Key == P + id);
+        Fields.RemoveAll(f => f.Key == NamePrefix + id);
         if (value != null)
-            Fields.Add(new(P + id, value));
+            Fields.Add(new(NamePrefix + id, value));
         return this;
     }
 
     public Browser Tick(string list, string text, bool on = true)
     {
         IElement box = Doc.GetElementById("ctl00_MainContent_" + list + "_" + Index(list, text));
-        return Set(box.GetAttribute("name").Substring(P.Length), on ? box.GetAttribute("value") ?? "on" : null);
+        return Set(box.GetAttribute("name").Substring(NamePrefix.Length), on ? box.GetAttribute("value") ?? "on" : null);
     }
 
     int Index(string list, string text)
@@ -68,7 +68,7 @@ public class Browser
     public HttpResponseMessage Post(string target = "")
     {
         var form = new List<KeyValuePair<string, string>>(Fields.Where(f => f.Key != "__EVENTTARGET" && f.Key != "__EVENTARGUMENT"));
-        form.Add(new("__EVENTTARGET", target == "" ? "" : P + target));
+        form.Add(new("__EVENTTARGET", target == "" ? "" : NamePrefix + target));
         form.Add(new("__EVENTARGUMENT", ""));
         Response = http.PostAsync(Url, new FormUrlEncodedContent(form)).Result;
         if (Response.Content.Headers.ContentType?.MediaType == "text/html")

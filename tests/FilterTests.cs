@@ -24,7 +24,7 @@ public class FilterTests
     {
         Browser b = new Browser();
         int count = b.Ticked(list).Count;
-        b.Tick(list, item, false).Post(b.Element(list + "_0").GetAttribute("name").Substring(Browser.P.Length));
+        b.Tick(list, item, false).Post(b.Element(list + "_0").GetAttribute("name").Substring(Browser.NamePrefix.Length));
         Assert.Equal(text, b.Text(box));
         Assert.False(b.Checked(all));
         Assert.DoesNotContain(staff, b.Options("cbostaffcode"));
