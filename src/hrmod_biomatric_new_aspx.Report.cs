@@ -1274,8 +1274,8 @@ namespace ASP {
             #line hidden
             
             #line 68 "D:\\12-09-2023 BRAVIVIO ON\\HRM_Software\\BioMatric_new.aspx"
-            // The label starts hidden. Page code presumably shows it with an error or status text,
-            // because no text is set here.
+            // The label starts hidden and has no text here: page code sets an error text (in or out
+            // time not chosen, a paging entry out of range) and shows it.
             @__ctrl.Visible = false;
             
             #line default
