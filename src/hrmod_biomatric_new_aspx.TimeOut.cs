@@ -577,8 +577,8 @@ namespace ASP {
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
             // Building the list between the two literals is what places it at position 1 of the
             // cell's children. The builder also sets the cbo_min field as a side effect.
-            System.Web.UI.WebControls.DropDownList cbo_min1 = this.__BuildControlcbo_min();
-            __parser.AddParsedSubObject(cbo_min1);
+            System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlcbo_min();
+            __parser.AddParsedSubObject(__ctrl1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
             return __ctrl;
         }
@@ -670,8 +670,8 @@ namespace ASP {
             __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
-            System.Web.UI.WebControls.DropDownList cbo_sec1 = this.__BuildControlcbo_sec();
-            __parser.AddParsedSubObject(cbo_sec1);
+            System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlcbo_sec();
+            __parser.AddParsedSubObject(__ctrl1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
             return __ctrl;
         }
@@ -712,8 +712,8 @@ namespace ASP {
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
             // The label sits between the two whitespace literals, so the cell's children are
             // literal, label, literal.
-            System.Web.UI.WebControls.Label lbltoutto1 = this.__BuildControllbltoutto();
-            __parser.AddParsedSubObject(lbltoutto1);
+            System.Web.UI.WebControls.Label __ctrl1 = this.__BuildControllbltoutto();
+            __parser.AddParsedSubObject(__ctrl1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
             return __ctrl;
         }
@@ -915,8 +915,8 @@ namespace ASP {
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
             // Building the list here, between the literals, also attaches its SelectedIndexChanged
             // handler before the list joins the cell.
-            System.Web.UI.WebControls.DropDownList cbo_hour21 = this.__BuildControlcbo_hour2();
-            __parser.AddParsedSubObject(cbo_hour21);
+            System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlcbo_hour2();
+            __parser.AddParsedSubObject(__ctrl1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
             return __ctrl;
         }
@@ -1566,8 +1566,8 @@ namespace ASP {
             __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
-            System.Web.UI.WebControls.DropDownList cbo_min21 = this.__BuildControlcbo_min2();
-            __parser.AddParsedSubObject(cbo_min21);
+            System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlcbo_min2();
+            __parser.AddParsedSubObject(__ctrl1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
             return __ctrl;
         }
@@ -1628,8 +1628,8 @@ namespace ASP {
             __ctrl = new System.Web.UI.HtmlControls.HtmlTableCell("td");
             System.Web.UI.IParserAccessor __parser = ((System.Web.UI.IParserAccessor)(__ctrl));
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                    "));
-            System.Web.UI.WebControls.DropDownList cbo_sec21 = this.__BuildControlcbo_sec2();
-            __parser.AddParsedSubObject(cbo_sec21);
+            System.Web.UI.WebControls.DropDownList __ctrl1 = this.__BuildControlcbo_sec2();
+            __parser.AddParsedSubObject(__ctrl1);
             __parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n                "));
             return __ctrl;
         }
